@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// the stubs could be removed together, and the code they reference would go with them.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         
         /// <summary>

@@ -547,5 +547,23 @@ public partial class AotStubs	{
 		i56.Invoke(null,arg0);
 		i56.Invoke(null);
 	}
+	[UnityEngine.Scripting.PreserveAttribute]
+	public static void UnityEngine_UI_Text_op_Equality() {
+		UnityEngine.Object arg0 = null;
+		UnityEngine.Object arg1 = null;
+		var o57 = arg0 == arg1;
+		var i57 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+		i57.Invoke(null,arg0,arg1);
+		i57.Invoke(null);
+	}
+	[UnityEngine.Scripting.PreserveAttribute]
+	public static void UnityEngine_UI_Text_op_Inequality() {
+		UnityEngine.Object arg0 = null;
+		UnityEngine.Object arg1 = null;
+		var o58 = arg0 != arg1;
+		var i58 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
+		i58.Invoke(null,arg0,arg1);
+		i58.Invoke(null);
+	}
 }
 }
