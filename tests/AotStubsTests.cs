@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
 
         [Theory]
         [InlineData("_op_Implicit", "System.Boolean UnityEngine.Object::op_Implicit(UnityEngine.Object)",
-            "UnityEngine.Object,System.Boolean", "System.Object")]
+            "UnityEngine.Object,System.Boolean", "System.Object,System.Object")]
         [InlineData("_op_Equality", "System.Boolean UnityEngine.Object::op_Equality(UnityEngine.Object,UnityEngine.Object)",
             "UnityEngine.Object,UnityEngine.Object,System.Boolean", "System.Object,System.Object,System.Object")]
         [InlineData("_op_Inequality", "System.Boolean UnityEngine.Object::op_Inequality(UnityEngine.Object,UnityEngine.Object)",
