@@ -33,11 +33,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // conversion bound here is the one UnityEngine.Object declares. Every op_Implicit stub
             // in this class binds that same operator, and only the method name tells the types
             // apart.
-            UnityEngine.Object cast = null;
+            UnityEngine.Object value = null;
             // Unity's bool conversion yields false for null and for an object the engine has
-            // destroyed, even while the managed reference is still set. With cast left null,
+            // destroyed, even while the managed reference is still set. With value left null,
             // result is false.
-            var result = (bool)cast;
+            var result = (bool)value;
             // Constructing the invoker with concrete type arguments makes ahead-of-time
             // compilation emit code for StaticFunctionInvoker<UnityEngine.Object, bool>. The
             // arguments mirror the operator's signature, one UnityEngine.Object in and a bool out,
@@ -45,7 +45,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // Both Invoke overloads are called so that each is compiled for these type arguments.
             // Dropping either call can leave that overload without generated code in an AOT build.
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -84,10 +84,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_SpriteMask_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -121,10 +121,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Terrain_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -153,10 +153,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Tree_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -185,10 +185,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_TerrainData_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -217,10 +217,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_TerrainLayer_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -249,10 +249,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_TerrainCollider_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -285,10 +285,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_TextMesh_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -317,10 +317,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Font_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -353,10 +353,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_GridBrushBase_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -390,10 +390,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_Tile_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -422,10 +422,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_TileBase_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -458,10 +458,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_Tilemap_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -490,10 +490,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -522,10 +522,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -558,10 +558,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CanvasGroup_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -590,10 +590,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CanvasRenderer_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -622,10 +622,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Canvas_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 
@@ -658,10 +658,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_UIElements_VectorImage_op_Implicit()
         {
-            UnityEngine.Object cast = null;
-            var result = (bool)cast;
+            UnityEngine.Object value = null;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, cast);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
 

@@ -20,7 +20,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Evaluating == gives the build a direct reference to UnityEngine.Object's equality
             // operator. Unity's operator treats two null references as equal, so the result here
             // would be true. A destroyed object also compares equal to null under it.
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             // Constructing the invoker with these exact type arguments makes this closed generic
             // type exist in the build. System.Boolean is a value type, so this instantiation
@@ -48,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
             // With both operands null this yields false, the negation of the equality stub's true.
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -67,7 +67,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // declares no separate explicit conversion to bool. Unity's conversion returns false
             // for a null or destroyed object, so with arg1 null this yields false without
             // throwing.
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             // One operand and a Boolean result, so this invoker takes two type arguments. It is a
             // different closed generic type from the three-argument one in the comparison stubs
@@ -89,7 +89,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -101,7 +101,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -116,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -128,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -140,7 +140,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -167,7 +167,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -179,7 +179,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -194,7 +194,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -206,7 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -218,7 +218,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -233,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -245,7 +245,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -272,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Settings_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -284,7 +284,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -296,7 +296,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -310,7 +310,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SpriteAnimator_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -349,7 +349,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SpriteAsset_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -361,7 +361,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -373,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -387,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_StyleSheet_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -399,7 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -411,7 +411,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SubMesh_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -449,7 +449,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -464,7 +464,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SubMeshUI_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -476,7 +476,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -488,7 +488,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -502,7 +502,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Text_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -514,7 +514,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -526,7 +526,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -541,7 +541,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SpatialTracking_TrackedPoseDriver_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -553,7 +553,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -565,7 +565,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -580,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Experimental_XR_Interaction_BasePoseProvider_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -592,7 +592,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -604,7 +604,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Button_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -631,7 +631,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -643,7 +643,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -657,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Dropdown_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -669,7 +669,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -681,7 +681,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -695,7 +695,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Graphic_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -707,7 +707,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -719,7 +719,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -733,7 +733,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -745,7 +745,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 == arg2;
+            var result = arg1 == arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -757,7 +757,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg1 = default(UnityEngine.Object);
             var arg2 = default(UnityEngine.Object);
-            var delegateField1 = arg1 != arg2;
+            var result = arg1 != arg2;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1,arg2);
@@ -772,7 +772,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Image_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean delegateField1 = (System.Boolean)arg1;
+            System.Boolean result = (System.Boolean)arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
