@@ -63,11 +63,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputField_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            // The cast syntax still calls the implicit operator, because UnityEngine.Object
-            // declares no separate explicit conversion to bool. Unity's conversion returns false
-            // for a null or destroyed object, so with arg1 null this yields false without
-            // throwing.
-            System.Boolean result = (System.Boolean)arg1;
+            // Assigning arg1 to a Boolean calls the implicit operator that UnityEngine.Object
+            // declares. Unity's conversion returns false for a null or destroyed object, so with
+            // arg1 null this yields false without throwing.
+            System.Boolean result = arg1;
 
             // One operand and a Boolean result, so this invoker takes two type arguments. It is a
             // different closed generic type from the three-argument one in the comparison stubs
@@ -116,7 +115,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -155,7 +154,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -194,7 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -233,7 +232,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -272,7 +271,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Settings_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -310,7 +309,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SpriteAnimator_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -349,7 +348,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SpriteAsset_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -387,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_StyleSheet_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -425,7 +424,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SubMesh_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -464,7 +463,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SubMeshUI_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -502,7 +501,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Text_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -541,7 +540,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SpatialTracking_TrackedPoseDriver_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -580,7 +579,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Experimental_XR_Interaction_BasePoseProvider_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -619,7 +618,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Button_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -657,7 +656,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Dropdown_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -695,7 +694,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Graphic_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -733,7 +732,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);
@@ -772,7 +771,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Image_op_Implicit()
         {
             var arg1 = default(UnityEngine.Object);
-            System.Boolean result = (System.Boolean)arg1;
+            System.Boolean result = arg1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg1);

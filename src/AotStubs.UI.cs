@@ -54,10 +54,10 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_InputField_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		// The explicit cast goes through UnityEngine.Object's implicit conversion to bool, which
+		// The assignment goes through UnityEngine.Object's implicit conversion to bool, which
 		// is the truth test a graph uses on a component. It yields false for null and for a
 		// destroyed object.
-		bool result = (bool) arg0;
+		bool result = arg0;
 		// This is the one-argument shape matching the conversion, with UnityEngine.Object in and
 		// bool out. It is a different closed generic type from the two-argument comparison
 		// invoker, so it needs its own instantiation.
@@ -100,7 +100,7 @@ public partial class AotStubs	{
 		UnityEngine.Object arg0 = null;
 		// A truth test on a null UnityEngine.Object gives false, and that is the value a graph
 		// sees for a missing component.
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
@@ -126,7 +126,7 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_CanvasScaler_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
@@ -152,7 +152,7 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_ContentSizeFitter_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
@@ -178,7 +178,7 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_GridLayoutGroup_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
@@ -204,7 +204,7 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
@@ -230,7 +230,7 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
@@ -256,7 +256,7 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_LayoutElement_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
@@ -282,7 +282,7 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_LayoutGroup_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
@@ -308,7 +308,7 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
@@ -334,7 +334,7 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_Mask_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
@@ -360,7 +360,7 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_MaskableGraphic_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
@@ -386,7 +386,7 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_RawImage_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
@@ -412,7 +412,7 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_RectMask2D_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
@@ -438,7 +438,7 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_Scrollbar_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
@@ -464,7 +464,7 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_ScrollRect_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
@@ -490,7 +490,7 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_Selectable_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
@@ -516,7 +516,7 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_Slider_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
@@ -542,7 +542,7 @@ public partial class AotStubs	{
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void UnityEngine_UI_Text_op_Implicit() {
 		UnityEngine.Object arg0 = null;
-		bool result = (bool) arg0;
+		bool result = arg0;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
 		invoker.Invoke(null,arg0);
 		invoker.Invoke(null);
